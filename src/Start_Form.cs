@@ -61,9 +61,7 @@ namespace Cities2_Activator
                         try
                         {
                             string content = File.ReadAllText(targetFile);
-                            // Counts as on only when the fragment exists and "!c&&" appears
-                            // nowhere in the whole file, not just after the fragment.
-                            bool alreadyActivated = content.Contains("LOAD_GAME,{})}),") && !content.Contains("!c&&");
+                            bool alreadyActivated = content.Contains("LOAD_GAME,{})}),") && !content.Contains("LOAD_GAME,{})}),!c&&");
                             bool alreadyDeactivated = content.Contains("LOAD_GAME,{})}),!c&&");
 
                             if (activateEditor)
