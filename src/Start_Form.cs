@@ -61,6 +61,11 @@ namespace Cities2_Activator
                         try
                         {
                             string content = File.ReadAllText(targetFile);
+                            if (!content.Contains("LOAD_GAME,{})}),"))
+                            {
+                                MessageBox.Show("The editor's switch was not found in index.js.");
+                                return;
+                            }
                             bool alreadyActivated = content.Contains("LOAD_GAME,{})}),") && !content.Contains("LOAD_GAME,{})}),!c&&");
                             bool alreadyDeactivated = content.Contains("LOAD_GAME,{})}),!c&&");
 
@@ -118,7 +123,7 @@ namespace Cities2_Activator
 
         /// <summary>
         /// Depth-first search that checks this folder's ~UI~\GameUI\index.js before descending into
-        /// subfolders. Returns the first match, or null.
+        /// subfolders, skipping those it cannot read. Returns the first match, or null.
         /// </summary>
         private string FindIndexPath(string directory)
         {
@@ -132,7 +137,18 @@ namespace Cities2_Activator
                 return indexPath;
             }
 
-            foreach (string dir in Directory.GetDirectories(directory))
+            string[] subdirectories;
+            try
+            {
+                subdirectories = Directory.GetDirectories(directory);
+            }
+            catch (UnauthorizedAccessException)
+            {
+                // A folder that cannot be read, such as one at a drive root, is skipped.
+                return null;
+            }
+
+            foreach (string dir in subdirectories)
             {
                 string result = FindIndexPath(dir);
                 if (!string.IsNullOrEmpty(result))
