@@ -127,9 +127,8 @@ namespace Cities2_Activator
         /// </summary>
         private string FindIndexPath(string directory)
         {
-            string[] parts = { "~UI~", "GameUI", "index.js" };
             // For example, C:\Game gives C:\Game\~UI~\GameUI\index.js.
-            string indexPath = Path.Combine(directory, parts[0], parts[1], parts[2]);
+            string indexPath = Path.Combine(directory, "~UI~", "GameUI", "index.js");
             Console.WriteLine("Checking path: " + indexPath);
 
             if (File.Exists(indexPath))
