@@ -66,7 +66,7 @@ namespace Cities2_Activator
                                 MessageBox.Show("The editor's switch was not found in index.js.");
                                 return;
                             }
-                            bool alreadyActivated = content.Contains("LOAD_GAME,{})}),") && !content.Contains("LOAD_GAME,{})}),!c&&");
+                            bool alreadyActivated = !content.Contains("LOAD_GAME,{})}),!c&&");
                             bool alreadyDeactivated = content.Contains("LOAD_GAME,{})}),!c&&");
 
                             if (activateEditor)
